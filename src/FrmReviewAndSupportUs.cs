@@ -92,7 +92,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             {
                 // Every link handler reports errors the same way: the exception message in a box
                 // titled "Error", and the dialog stays open.
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -104,7 +104,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -116,7 +116,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -128,7 +128,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -140,7 +140,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -152,7 +152,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -175,7 +175,7 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error");
+                MessageBox.Show(ex.Message, "Error");
             }
         }
     }
