@@ -41,8 +41,8 @@ namespace YouCMSAndBlog_WYSIWYG_IDE
             // one.
             while ((strTmp = myTR.ReadLine()) != null)
             {
-                        sb.Append(strTmp);
-                        sb.Append("\n");
+                sb.Append(strTmp);
+                sb.Append("\n");
             }
             this.rtbDisclaimer.Text = sb.ToString();
             myTR.Close();
